@@ -708,7 +708,7 @@ namespace Bas51Terminal
             // OpenFileDlg
             // 
             this.OpenFileDlg.FileName = "Unbenannt";
-            this.OpenFileDlg.Filter = "Basic (*.BAS)|*.BAS|Basic (*.LIS)|*.LIS|Text (*.TXT)|*.TXT|Alle (*.*)|*.*\"";
+            this.OpenFileDlg.Filter = "Basic (*.BAS)|*.BAS|Basic (*.LIS)|*.LIS|Text (*.TXT)|*.TXT|Alle (*.*)|*.*";
             // 
             // Form1
             // 

@@ -66,33 +66,42 @@ namespace Bas51Terminal
             serialPort1.PortName = sKey;
             sKey = "";
 
-            // Only the check mark is set from the saved rate. Any text not listed, including an
-            // empty one, checks 115200. The port itself keeps the designer rate of 115200.
+            // The check mark and the port's rate are set from the saved rate before the port is
+            // opened. Any text not listed, including an empty one, checks 115200, the designer
+            // rate that the port keeps.
             switch (myUSettings.cfgBaud)
             {
                 case "600 Baud":
                     toolStripMenuItem5.Checked = true;
+                    serialPort1.BaudRate = 600;
                     break;
                 case "1200 Baud":
                     toolStripMenuItem6.Checked = true;
+                    serialPort1.BaudRate = 1200;
                     break;
                 case "2400 Baud":
                     toolStripMenuItem7.Checked = true;
+                    serialPort1.BaudRate = 2400;
                     break;
                 case "4800 Baud":
                     toolStripMenuItem8.Checked = true;
+                    serialPort1.BaudRate = 4800;
                     break;
                 case "9600 Baud":
                     toolStripMenuItem9.Checked = true;
+                    serialPort1.BaudRate = 9600;
                     break;
                 case "19200 Baud":
                     toolStripMenuItem10.Checked = true;
+                    serialPort1.BaudRate = 19200;
                     break;
                 case "38400 Baud":
                     toolStripMenuItem11.Checked = true;
+                    serialPort1.BaudRate = 38400;
                     break;
                 case "56700 Baud":
                     toolStripMenuItem12.Checked = true;
+                    serialPort1.BaudRate = 56700;
                     break;
                 default:
                     toolStripMenuItem13.Checked = true;
@@ -338,8 +347,8 @@ namespace Bas51Terminal
                             if (iIBuff == 0)
                             {
                                 MessageBox.Show("IS51 antwortet nicht", "Problem", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                                // Returning here leaves the remaining file lines unsent. The
-                                // reader is not closed on this path.
+                                // Returning here leaves the remaining file lines unsent.
+                                streamReader.Close();
                                 return;
                             }
                             else
@@ -352,8 +361,6 @@ namespace Bas51Terminal
                     // Everything buffered is read here, including anything beyond the expected
                     // count, and shown in the display.
                     sZeile = serialPort1.ReadExisting();
-                    myUSettings.cfgSio = sZeile;
-                    myUSettings.Save();
                     RTBox.AppendText(sZeile);
                     RTBox.ScrollToCaret();
                 }

@@ -1,0 +1,42 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Bas51Terminal.Tests
+{
+    public class SettingsTests
+    {
+        [Fact]
+        public void Baudrate_SetsPortCheckMarkLabelAndSetting()
+        {
+            using (var t = new Terminal(1))
+            {
+                t.Click("toolStripMenuItem9");
+                Assert.Equal(9600, t.Port.BaudRate);
+                var rates = t.Get<ToolStripMenuItem>("baudrateToolStripMenuItem").DropDownItems.Cast<ToolStripMenuItem>();
+                Assert.Equal(new[] { "9&600" }, rates.Where(item => item.Checked).Select(item => item.Text));
+                Assert.Equal("9600 Baud", t.Get<ToolStripStatusLabel>("tSBaudLabel").Text);
+                Assert.Equal("9600 Baud", Terminal.Saved("cfgBaud"));
+            }
+        }
+
+        [Fact]
+        public void Schnittstelle_OpensAndSavesTheChosenPort()
+        {
+            using (var t = new Terminal(2))
+            {
+                string other = t.Port.PortName == "/dev/ttyUSB0" ? "/dev/ttyUSB1" : "/dev/ttyUSB0";
+                Terminal.Answer(dialog =>
+                {
+                    ((SioDialog)dialog).SioListBox.SelectedItem = other;
+                    Terminal.Ok(dialog);
+                });
+                t.Click("schnittstelleToolStripMenuItem");
+                Assert.Equal(other, t.Get<ToolStripStatusLabel>("tSSioLabel").Text);
+                Assert.Equal(other, t.Port.PortName);
+                Assert.True(t.Port.IsOpen);
+                Assert.Equal(other, Terminal.Saved("cfgSio"));
+            }
+        }
+    }
+}
