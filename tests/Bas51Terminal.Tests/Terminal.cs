@@ -24,6 +24,9 @@ namespace Bas51Terminal.Tests
 
         static Terminal()
         {
+            // the boards replace /dev/ttyUSB*, which only the launcher's private /dev may hold
+            if (!("" + Environment.GetEnvironmentVariable("LD_PRELOAD")).EndsWith("stubs/uart.so"))
+                throw new InvalidOperationException("Run the tests inside stubs/is51, as README says.");
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", SettingsFolder);
         }
 
