@@ -28,7 +28,13 @@ namespace Bas51Terminal.Tests
             if (!("" + Environment.GetEnvironmentVariable("LD_PRELOAD")).EndsWith("stubs/uart.so"))
                 throw new InvalidOperationException("Run the tests inside stubs/is51, as README says.");
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", SettingsFolder);
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(folder, "stubs", "is51-board.py")))
+                folder = Path.GetDirectoryName(folder.TrimEnd('/'));
+            BoardScript = Path.Combine(folder, "stubs", "is51-board.py");
         }
+
+        static readonly string BoardScript;
 
         public readonly Form1 Form;
         readonly List<Process> boards = new List<Process>();
@@ -38,12 +44,9 @@ namespace Bas51Terminal.Tests
         {
             foreach (string port in Directory.GetFiles("/dev", "ttyUSB*"))
                 File.Delete(port);
-            string script = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(script, "stubs", "is51-board.py")))
-                script = Path.GetDirectoryName(script.TrimEnd('/'));
             for (int i = 0; i < boardCount; i++)
             {
-                var board = Process.Start(new ProcessStartInfo("python3", Path.Combine(script, "stubs", "is51-board.py"))
+                var board = Process.Start(new ProcessStartInfo("python3", BoardScript)
                     { UseShellExecute = false, RedirectStandardOutput = true });
                 boards.Add(board);
                 symlink(board.StandardOutput.ReadLine(), "/dev/ttyUSB" + i);
