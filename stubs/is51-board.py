@@ -3,6 +3,7 @@
 # It opens a pseudo-terminal, prints the device name on stdout and answers there as a plain
 # board would: it waits for the init code (a space), then echoes every byte at once and carries
 # out each line on CR. Only the few commands that Bas51Terminal's buttons send are known.
+# With IS51_ECHO_LF=0 it ignores LF without echoing it, as a BASIC interpreter may.
 import os
 import re
 import tty
@@ -16,6 +17,7 @@ rom = {}
 use_rom = False
 ready = False
 line = b""
+echo_lf = os.environ.get("IS51_ECHO_LF") != "0"
 
 
 def answer(text):
@@ -68,7 +70,8 @@ while True:
             out += b"\r\n" + answer(line.decode("latin-1")).encode("latin-1") + b">"
             line = b""
         elif c == b"\n":
-            out += c
+            if echo_lf:
+                out += c
         elif c == b"\b":
             line = line[:-1]
             out += c

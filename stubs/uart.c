@@ -1,7 +1,7 @@
 /* UART shim for the stand-in IS51 boards (an LD_PRELOAD library; stubs/is51 builds and loads it).
  * A pseudo-terminal is no UART: it refuses the modem-line and serial-info requests that Mono's
- * SerialPort makes in Open and for a non-standard rate such as 56700. Only where the real ioctl
- * fails with ENOTTY, those four requests are answered as a UART would. A UART's received bytes
+ * SerialPort makes in Open and for a non-standard rate. Only where the real ioctl fails with
+ * ENOTTY, those four requests are answered as a UART would. A UART's received bytes
  * arrive by interrupt; a pty's arrive through a kernel worker and the board's process, which a
  * caller that polls the byte count without pause (as "Datei senden" does) can hold off for
  * milliseconds. So a byte count of 0 on a pty waits up to 1 ms for input before it is answered.

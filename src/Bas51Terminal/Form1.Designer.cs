@@ -237,7 +237,7 @@ namespace Bas51Terminal
             // 
             this.toolStripMenuItem12.Name = "toolStripMenuItem12";
             this.toolStripMenuItem12.Size = new System.Drawing.Size(126, 24);
-            this.toolStripMenuItem12.Text = "56&700";
+            this.toolStripMenuItem12.Text = "5&7600";
             this.toolStripMenuItem12.Click += new System.EventHandler(this.toolStripMenuItem12_Click);
             // 
             // toolStripMenuItem13

@@ -99,9 +99,9 @@ namespace Bas51Terminal
                     toolStripMenuItem11.Checked = true;
                     serialPort1.BaudRate = 38400;
                     break;
-                case "56700 Baud":
+                case "57600 Baud":
                     toolStripMenuItem12.Checked = true;
-                    serialPort1.BaudRate = 56700;
+                    serialPort1.BaudRate = 57600;
                     break;
                 default:
                     toolStripMenuItem13.Checked = true;
@@ -110,12 +110,13 @@ namespace Bas51Terminal
 
             try
             {
-                // Only an IOException is caught. It sets iFehler to -2, so the timer tick closes
-                // the form and the user button setup below is skipped.
+                // An IOException, or the UnauthorizedAccessException of a port in use, is caught.
+                // It sets iFehler to -2, so the timer tick closes the form and the user button
+                // setup below is skipped.
                 serialPort1.Open();
                 timer1.Enabled = true;
             }
-            catch (IOException ex)
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
             {
                 MessageBox.Show(ex.Message + " Programm wird beendet", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 iFehler = -2;
@@ -312,7 +313,7 @@ namespace Bas51Terminal
         private void SendBtn_Click(object sender, EventArgs e)
         {
             string sZeile;
-            Int32 iZeilenlaenge, iIBuff, iTo;
+            Int32 iZeilenlaenge, iIBuff, iTo, iAlt;
             // The path is taken from the status label, which holds the file chosen under
             // Datei/Laden, or the saved path restored in Form1_Load. The default label text
             // "Unbenannt" leads to the "not found" message unless such a file exists.
@@ -335,10 +336,12 @@ namespace Bas51Terminal
                     // paces the board one line at a time instead of overrunning it.
                     serialPort1.WriteLine(sZeile);
                     iTo = 0;
+                    iAlt = 0;
                     // This is a busy poll on BytesToRead with no sleep, so iTo counts polls, not
                     // milliseconds. After 2000 polls with an empty buffer the send is abandoned.
-                    // If some bytes have arrived by then, the counter restarts and the wait goes
-                    // on.
+                    // If more bytes have arrived by then, the counter restarts and the wait goes
+                    // on. If none came since the last restart, the answer is taken as it is, even
+                    // when it is shorter than the expected count.
                     do
                     {
                         iIBuff = serialPort1.BytesToRead;
@@ -351,8 +354,13 @@ namespace Bas51Terminal
                                 streamReader.Close();
                                 return;
                             }
+                            else if (iIBuff == iAlt)
+                            {
+                                break;
+                            }
                             else
                             {
+                                iAlt = iIBuff;
                                 iTo = 0;
                             }
                         }
@@ -554,7 +562,19 @@ namespace Bas51Terminal
             // and reopened afterwards.
             serialPort1.Close();
             serialPort1.PortName = tSSioLabel.Text;
-            serialPort1.Open();
+            try
+            {
+                serialPort1.Open();
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+            {
+                // A port that is gone or in use is not taken. The saved port, open until now, is
+                // opened again before the box is shown, as the timer reads from it meanwhile.
+                tSSioLabel.Text = myUSettings.cfgSio;
+                serialPort1.PortName = tSSioLabel.Text;
+                serialPort1.Open();
+                MessageBox.Show(ex.Message, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             myUSettings.cfgSio = tSSioLabel.Text;
             myUSettings.Save();
         }
@@ -684,9 +704,9 @@ namespace Bas51Terminal
 
         private void toolStripMenuItem12_Click(object sender, EventArgs e)
         {
-            // The text "56700 Baud" must match the constructor's case label, or a restart would
+            // The text "57600 Baud" must match the constructor's case label, or a restart would
             // check 115200.
-            serialPort1.BaudRate = 56700;
+            serialPort1.BaudRate = 57600;
             toolStripMenuItem5.Checked = false;
             toolStripMenuItem6.Checked = false;
             toolStripMenuItem7.Checked = false;
@@ -696,7 +716,7 @@ namespace Bas51Terminal
             toolStripMenuItem11.Checked = false;
             toolStripMenuItem12.Checked = true;
             toolStripMenuItem13.Checked = false;
-            tSBaudLabel.Text = "56700 Baud";
+            tSBaudLabel.Text = "57600 Baud";
             myUSettings.cfgBaud = tSBaudLabel.Text;
             myUSettings.Save();
         }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -38,19 +39,32 @@ namespace Bas51Terminal.Tests
             }
         }
 
-        [Fact]
-        public void DateiSenden_SendsEveryLine_KeepsSavedPort()
+        [Theory]
+        [InlineData("1")]
+        // a board that echoes no LF answers each line one byte short of the count the program waits for
+        [InlineData("0")]
+        public void DateiSenden_SendsEveryLine_KeepsSavedPort(string echoLf)
         {
-            using (var t = new Terminal(1, "cfgPfad", WriteProgram()))
+            Environment.SetEnvironmentVariable("IS51_ECHO_LF", echoLf);
+            try
             {
-                string port = Terminal.Saved("cfgSio");
-                t.Click("InitBtn");
-                t.WaitFor(">");
-                t.Click("SendBtn");
-                t.Click("DispBtn");
-                t.Click("ListBtn");
-                Assert.Contains("10 PRINT \"EINS\"\n20 PRINT \"ZWEI\"\n30 PRINT \"DREI\"\n>", t.WaitFor("DREI\"\n>"));
-                Assert.Equal(port, Terminal.Saved("cfgSio"));
+                using (var t = new Terminal(1, "cfgPfad", WriteProgram()))
+                // should the wait never end, closing the port ends it with an exception
+                using (new System.Threading.Timer(state => t.Port.Close(), null, 10000, Timeout.Infinite))
+                {
+                    string port = Terminal.Saved("cfgSio");
+                    t.Click("InitBtn");
+                    t.WaitFor(">");
+                    t.Click("SendBtn");
+                    t.Click("DispBtn");
+                    t.Click("ListBtn");
+                    Assert.Contains("10 PRINT \"EINS\"\n20 PRINT \"ZWEI\"\n30 PRINT \"DREI\"\n>", t.WaitFor("DREI\"\n>"));
+                    Assert.Equal(port, Terminal.Saved("cfgSio"));
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("IS51_ECHO_LF", null);
             }
         }
 

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -36,6 +37,30 @@ namespace Bas51Terminal.Tests
                 Assert.Equal(other, t.Port.PortName);
                 Assert.True(t.Port.IsOpen);
                 Assert.Equal(other, Terminal.Saved("cfgSio"));
+            }
+        }
+
+        [Fact]
+        public void Schnittstelle_PortGone_ShowsErrorAndKeepsOpenPort()
+        {
+            using (var t = new Terminal(2))
+            {
+                string open = t.Port.PortName;
+                string gone = open == "/dev/ttyUSB0" ? "/dev/ttyUSB1" : "/dev/ttyUSB0";
+                string message = null;
+                Terminal.Answer(dialog =>
+                {
+                    File.Delete(gone);
+                    ((SioDialog)dialog).SioListBox.SelectedItem = gone;
+                    Terminal.Answer(box => { message = Terminal.Message(box); Terminal.Ok(box); });
+                    Terminal.Ok(dialog);
+                });
+                t.Click("schnittstelleToolStripMenuItem");
+                Assert.Equal("No such file or directory", message);
+                Assert.Equal(open, t.Get<ToolStripStatusLabel>("tSSioLabel").Text);
+                Assert.Equal(open, t.Port.PortName);
+                Assert.True(t.Port.IsOpen);
+                Assert.Equal(open, Terminal.Saved("cfgSio"));
             }
         }
     }
