@@ -49,7 +49,7 @@ namespace Bas51Terminal
             this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripSeparator();
             this.userButton1ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.userButton2ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.userButtonToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.userButton3ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.userButton4ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.userButton5ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.userButton6ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -149,7 +149,7 @@ namespace Bas51Terminal
             this.toolStripMenuItem2,
             this.userButton1ToolStripMenuItem,
             this.userButton2ToolStripMenuItem,
-            this.userButtonToolStripMenuItem,
+            this.userButton3ToolStripMenuItem,
             this.userButton4ToolStripMenuItem,
             this.userButton5ToolStripMenuItem,
             this.userButton6ToolStripMenuItem,
@@ -266,12 +266,12 @@ namespace Bas51Terminal
             this.userButton2ToolStripMenuItem.Text = "UserButton &2";
             this.userButton2ToolStripMenuItem.Click += new System.EventHandler(this.userButton2ToolStripMenuItem_Click);
             // 
-            // userButtonToolStripMenuItem
+            // userButton3ToolStripMenuItem
             // 
-            this.userButtonToolStripMenuItem.Name = "userButtonToolStripMenuItem";
-            this.userButtonToolStripMenuItem.Size = new System.Drawing.Size(172, 24);
-            this.userButtonToolStripMenuItem.Text = "UserButton &3";
-            this.userButtonToolStripMenuItem.Click += new System.EventHandler(this.userButtonToolStripMenuItem_Click);
+            this.userButton3ToolStripMenuItem.Name = "userButton3ToolStripMenuItem";
+            this.userButton3ToolStripMenuItem.Size = new System.Drawing.Size(172, 24);
+            this.userButton3ToolStripMenuItem.Text = "UserButton &3";
+            this.userButton3ToolStripMenuItem.Click += new System.EventHandler(this.userButton3ToolStripMenuItem_Click);
             // 
             // userButton4ToolStripMenuItem
             // 
@@ -771,7 +771,7 @@ namespace Bas51Terminal
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem2;
         private System.Windows.Forms.ToolStripMenuItem userButton1ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem userButton2ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem userButtonToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem userButton3ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem userButton4ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem userButton5ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem userButton6ToolStripMenuItem;

@@ -814,7 +814,7 @@ namespace Bas51Terminal
             }
         }
 
-        private void userButtonToolStripMenuItem_Click(object sender, EventArgs e)
+        private void userButton3ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             userDialog.UTBTitel.Text = myUSettings.cfgUTitel3;
             sUser3 = myUSettings.cfgUFunk3;

@@ -94,7 +94,7 @@ namespace Bas51Terminal.Tests
                     user.UTBTip.Text = "Programm zeigen";
                     Terminal.Ok(dialog);
                 });
-                t.Click("userButtonToolStripMenuItem");
+                t.Click("userButton3ToolStripMenuItem");
                 Button button = t.Get<Button>("UBtn3");
                 Assert.True(button.Enabled);
                 Assert.Equal("Liste", button.Text);
@@ -110,7 +110,7 @@ namespace Bas51Terminal.Tests
                     ((UserDialog)dialog).UTBTitel.Text = "";
                     Terminal.Ok(dialog);
                 });
-                t.Click("userButtonToolStripMenuItem");
+                t.Click("userButton3ToolStripMenuItem");
                 Assert.Equal("Liste", shownTitle);
                 Assert.False(button.Enabled);
                 Assert.Equal("User 3", button.Text);
