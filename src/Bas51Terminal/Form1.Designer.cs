@@ -77,7 +77,7 @@ namespace Bas51Terminal
             this.ProgBtn = new System.Windows.Forms.Button();
             this.RamBtn = new System.Windows.Forms.Button();
             this.RomBtn = new System.Windows.Forms.Button();
-            this.button11 = new System.Windows.Forms.Button();
+            this.EraseBtn = new System.Windows.Forms.Button();
             this.EndBtn = new System.Windows.Forms.Button();
             this.UBtn1 = new System.Windows.Forms.Button();
             this.UBtn2 = new System.Windows.Forms.Button();
@@ -521,17 +521,17 @@ namespace Bas51Terminal
             this.RomBtn.UseVisualStyleBackColor = true;
             this.RomBtn.Click += new System.EventHandler(this.RomBtn_Click);
             // 
-            // button11
+            // EraseBtn
             // 
-            this.button11.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.button11.Location = new System.Drawing.Point(0, 381);
-            this.button11.Name = "button11";
-            this.button11.Size = new System.Drawing.Size(146, 26);
-            this.button11.TabIndex = 14;
-            this.button11.Text = "&ROM löschen";
-            this.toolTip1.SetToolTip(this.button11, "Speicherbaustein löschen - Befehl ERASE");
-            this.button11.UseVisualStyleBackColor = true;
-            this.button11.Click += new System.EventHandler(this.button11_Click);
+            this.EraseBtn.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.EraseBtn.Location = new System.Drawing.Point(0, 381);
+            this.EraseBtn.Name = "EraseBtn";
+            this.EraseBtn.Size = new System.Drawing.Size(146, 26);
+            this.EraseBtn.TabIndex = 14;
+            this.EraseBtn.Text = "&ROM löschen";
+            this.toolTip1.SetToolTip(this.EraseBtn, "Speicherbaustein löschen - Befehl ERASE");
+            this.EraseBtn.UseVisualStyleBackColor = true;
+            this.EraseBtn.Click += new System.EventHandler(this.EraseBtn_Click);
             // 
             // EndBtn
             // 
@@ -729,7 +729,7 @@ namespace Bas51Terminal
             this.Controls.Add(this.UBtn2);
             this.Controls.Add(this.UBtn1);
             this.Controls.Add(this.EndBtn);
-            this.Controls.Add(this.button11);
+            this.Controls.Add(this.EraseBtn);
             this.Controls.Add(this.RomBtn);
             this.Controls.Add(this.RamBtn);
             this.Controls.Add(this.ProgBtn);
@@ -795,7 +795,7 @@ namespace Bas51Terminal
         private System.Windows.Forms.Button ProgBtn;
         private System.Windows.Forms.Button RamBtn;
         private System.Windows.Forms.Button RomBtn;
-        private System.Windows.Forms.Button button11;
+        private System.Windows.Forms.Button EraseBtn;
         private System.Windows.Forms.Button EndBtn;
         private System.Windows.Forms.Button UBtn1;
         private System.Windows.Forms.Button UBtn2;

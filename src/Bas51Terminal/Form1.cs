@@ -439,7 +439,7 @@ namespace Bas51Terminal
             serialPort1.WriteLine("ROM\r\n");
         }
 
-        private void button11_Click(object sender, EventArgs e)
+        private void EraseBtn_Click(object sender, EventArgs e)
         {
             // ERASE is sent only after the user confirms with OK.
             DialogResult dialog = MessageBox.Show("Speicher wirklich löschen?", "Meldung", MessageBoxButtons.OKCancel);

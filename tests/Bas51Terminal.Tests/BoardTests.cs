@@ -50,11 +50,11 @@ namespace Bas51Terminal.Tests
                 Step(t, "ListBtn", "LIST\n>");
 
                 Terminal.Answer(Terminal.Cancel);
-                t.Click("button11");
+                t.Click("EraseBtn");
                 t.Click("RomBtn");
                 Assert.DoesNotContain("ERASE", t.WaitFor("ROM\n>"));
                 Terminal.Answer(Terminal.Ok);
-                Step(t, "button11", "ERASE\n>");
+                Step(t, "EraseBtn", "ERASE\n>");
                 Step(t, "ListBtn", "LIST\n>");
             }
         }
