@@ -64,7 +64,7 @@ namespace Bas51Terminal
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.tSSioLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.tSBaudLabel = new System.Windows.Forms.ToolStripStatusLabel();
-            this.sTFileLabel = new System.Windows.Forms.ToolStripStatusLabel();
+            this.tSFileLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.RTBox = new System.Windows.Forms.RichTextBox();
             this.SendBtn = new System.Windows.Forms.Button();
             this.InitBtn = new System.Windows.Forms.Button();
@@ -352,7 +352,7 @@ namespace Bas51Terminal
             this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tSSioLabel,
             this.tSBaudLabel,
-            this.sTFileLabel});
+            this.tSFileLabel});
             this.statusStrip1.Location = new System.Drawing.Point(0, 440);
             this.statusStrip1.Name = "statusStrip1";
             this.statusStrip1.Size = new System.Drawing.Size(615, 24);
@@ -371,11 +371,11 @@ namespace Bas51Terminal
             this.tSBaudLabel.Size = new System.Drawing.Size(92, 19);
             this.tSBaudLabel.Text = "115200 Baud";
             // 
-            // sTFileLabel
+            // tSFileLabel
             // 
-            this.sTFileLabel.Name = "sTFileLabel";
-            this.sTFileLabel.Size = new System.Drawing.Size(78, 19);
-            this.sTFileLabel.Text = "Unbenannt";
+            this.tSFileLabel.Name = "tSFileLabel";
+            this.tSFileLabel.Size = new System.Drawing.Size(78, 19);
+            this.tSFileLabel.Text = "Unbenannt";
             // 
             // RTBox
             // 
@@ -783,7 +783,7 @@ namespace Bas51Terminal
         private System.Windows.Forms.ToolStripStatusLabel tSSioLabel;
         private System.Windows.Forms.RichTextBox RTBox;
         private System.Windows.Forms.ToolStripStatusLabel tSBaudLabel;
-        private System.Windows.Forms.ToolStripStatusLabel sTFileLabel;
+        private System.Windows.Forms.ToolStripStatusLabel tSFileLabel;
         private System.Windows.Forms.Button SendBtn;
         private System.Windows.Forms.Button InitBtn;
         private System.Windows.Forms.Button DispBtn;

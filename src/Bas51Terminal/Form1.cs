@@ -317,10 +317,10 @@ namespace Bas51Terminal
             // The path is taken from the status label, which holds the file chosen under
             // Datei/Laden, or the saved path restored in Form1_Load. The default label text
             // "Unbenannt" leads to the "not found" message unless such a file exists.
-            FileInfo fileInfo = new FileInfo(sTFileLabel.Text);
+            FileInfo fileInfo = new FileInfo(tSFileLabel.Text);
             if (fileInfo.Exists)
             {
-                StreamReader streamReader = new StreamReader(sTFileLabel.Text);
+                StreamReader streamReader = new StreamReader(tSFileLabel.Text);
                 // ReadLine strips the line ending, so each line gets "\r\n" appended again before
                 // it is sent.
                 while ((sZeile = streamReader.ReadLine()) != null)
@@ -524,9 +524,9 @@ namespace Bas51Terminal
         {
             if (OpenFileDlg.ShowDialog() == DialogResult.OK)
             {
-                sTFileLabel.Text = OpenFileDlg.FileName;
+                tSFileLabel.Text = OpenFileDlg.FileName;
                 // The chosen path is saved at once, so Form1_Load restores it on the next start.
-                myUSettings.cfgPfad = sTFileLabel.Text;
+                myUSettings.cfgPfad = tSFileLabel.Text;
                 myUSettings.Save();
             }
         }
@@ -742,7 +742,7 @@ namespace Bas51Terminal
         {
             // This runs after the constructor and replaces its port label with the saved value.
             // That value was already updated to the chosen or fallback port before this point.
-            sTFileLabel.Text = myUSettings.cfgPfad;
+            tSFileLabel.Text = myUSettings.cfgPfad;
             tSSioLabel.Text = myUSettings.cfgSio;
             tSBaudLabel.Text = myUSettings.cfgBaud;
         }

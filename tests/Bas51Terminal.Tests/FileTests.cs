@@ -34,7 +34,7 @@ namespace Bas51Terminal.Tests
                     ((Button)FileDialogPart(openFile, "openSaveButton")).PerformClick();
                 });
                 t.Click("LoadMenuBtn");
-                Assert.Equal(path, t.Get<ToolStripStatusLabel>("sTFileLabel").Text);
+                Assert.Equal(path, t.Get<ToolStripStatusLabel>("tSFileLabel").Text);
                 Assert.Equal(path, Terminal.Saved("cfgPfad"));
             }
         }

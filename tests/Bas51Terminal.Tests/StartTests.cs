@@ -16,7 +16,7 @@ namespace Bas51Terminal.Tests
                 Assert.Equal(9600, t.Port.BaudRate);
                 Assert.True(t.Get<ToolStripMenuItem>("toolStripMenuItem9").Checked);
                 Assert.Equal("9600 Baud", t.Get<ToolStripStatusLabel>("tSBaudLabel").Text);
-                Assert.Equal("Unbenannt", t.Get<ToolStripStatusLabel>("sTFileLabel").Text);
+                Assert.Equal("Unbenannt", t.Get<ToolStripStatusLabel>("tSFileLabel").Text);
                 Assert.Equal("Liste", t.Get<Button>("UBtn3").Text);
                 Assert.True(t.Get<Button>("UBtn3").Enabled);
                 Assert.False(t.Get<Button>("UBtn4").Enabled);
