@@ -679,7 +679,6 @@ namespace Bas51Terminal
             toolStripMenuItem11.Checked = false;
             toolStripMenuItem12.Checked = false;
             toolStripMenuItem13.Checked = false;
-            toolStripMenuItem13.Checked = false;
             tSBaudLabel.Text = "19200 Baud";
             myUSettings.cfgBaud = tSBaudLabel.Text;
             myUSettings.Save();
